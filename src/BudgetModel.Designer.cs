@@ -1,3 +1,11 @@
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("BudgetModel", "OccuranceId", "Occurance", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(FamilyBudgetPlanning.Occurance), "BudgetItems", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(FamilyBudgetPlanning.BudgetItems))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("BudgetModel", "SupplierId_FK", "Supplier", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(FamilyBudgetPlanning.Supplier), "BudgetItems", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(FamilyBudgetPlanning.BudgetItems))]
+
+#endregion
+
 namespace FamilyBudgetPlanning
 {
     #region Contexts
