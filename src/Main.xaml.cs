@@ -532,8 +532,9 @@ namespace FamilyBudgetPlanning
         private void btnYearlyReport_Click(object sender, RoutedEventArgs e)
         {
             tabMain.SelectedIndex = 2;
-            // The rows add to what is already there, so each click adds another twelve bars. Every
-            // month also builds its own context and queries the store again.
+            // The rows are cleared first, so each click shows the twelve months once. Every month
+            // also builds its own context and queries the store again.
+            BarRows.Clear();
             BarRows.Add(new ChartRow("January", (double)RunMonthlyReport(1, DateTime.Now.Year, DateTime.Parse(DateTime.Now.Year + "/01/01 12:00:00")), Color.FromRgb(255, 153, 0)));
             BarRows.Add(new ChartRow("February", (double)RunMonthlyReport(2, DateTime.Now.Year, DateTime.Parse(DateTime.Now.Year + "/01/01 12:00:00")), Color.FromRgb(0, 204, 0)));
             BarRows.Add(new ChartRow("March", (double)RunMonthlyReport(3, DateTime.Now.Year, DateTime.Parse(DateTime.Now.Year + "/01/01 12:00:00")), Color.FromRgb(255, 0, 0)));
