@@ -81,10 +81,10 @@ namespace FamilyBudgetPlanning
             {
                 BudgetEntities m = new BudgetEntities();
                 // The date string is parsed with the current culture, so its day/month reading
-                // depends on the machine's settings. Items starting on this bound are still
-                // counted, because the filter uses <=.
+                // depends on the machine's settings. Items starting on this bound are not
+                // counted, because the filter uses <.
                 DateTime endOfYear = DateTime.Parse("01/01/" + (DateTime.Now.Year + 1));
-                List<BudgetItems> lstBudgetItems = m.BudgetItems.Include("Supplier").Include("Occurance").Where(b => b.StartDate <= endOfYear).ToList();
+                List<BudgetItems> lstBudgetItems = m.BudgetItems.Include("Supplier").Include("Occurance").Where(b => b.StartDate < endOfYear).ToList();
                 List<BudgetItems> lstBudgetItemsToUpdate = new List<BudgetItems>();
                 decimal dDecimalValue = 0;
 
@@ -198,7 +198,7 @@ namespace FamilyBudgetPlanning
                 DateTime firstDate = DateTime.Parse(year + "/" + month + "/01");
                 // Items are read through a new context, separate from the model field, so the
                 // Value scaling below changes only these copies and is never saved by Save().
-                List<BudgetItems> lstBudgetItems = m.BudgetItems.Include("Supplier").Include("Occurance").Where(b => b.StartDate <= endDate).ToList();
+                List<BudgetItems> lstBudgetItems = m.BudgetItems.Include("Supplier").Include("Occurance").Where(b => b.StartDate < endDate).ToList();
                 List<BudgetItems> lstBudgetItemsToUpdate = new List<BudgetItems>();
                 foreach (BudgetItems budgetItem in lstBudgetItems)
                 {
@@ -232,7 +232,7 @@ namespace FamilyBudgetPlanning
         /// startDate is the reference date of the report and startingDate is the item's own start
         /// date. Daily and Monthly never look at the item's start date, so they count even before
         /// the item begins. Example for Daily: if startDate falls in the report month, the count is
-        /// the days left after today's day of the month, such as 31 - 10 = 21.
+        /// the days left after startDate's day of the month, such as 31 - 10 = 21.
         /// </summary>
         private int DoesOccur(int month, int year, DateTime startDate, DateTime startingDate, OccuranceEnum occuranceId)
         {
@@ -241,7 +241,7 @@ namespace FamilyBudgetPlanning
                 case OccuranceEnum.Daily:
                     if ((startDate.Month == month) && (startDate.Year == year))
                     {
-                        return DateTime.DaysInMonth(year, month) - DateTime.Now.Day;
+                        return DateTime.DaysInMonth(year, month) - startDate.Day;
                     }
                     else
                     {
@@ -278,9 +278,8 @@ namespace FamilyBudgetPlanning
                         return 0;
 
                 case OccuranceEnum.OnceOff:
-                    // A once-off cost counts only if it falls on today's date, whatever month is
-                    // being reported.
-                    if (startingDate.Date == DateTime.Now.Date)
+                    // A once-off cost counts only in the month and year of its own date.
+                    if ((startingDate.Month == month) && (startingDate.Year == year))
                         return 1;
                     else
                         return 0;
@@ -305,9 +304,9 @@ namespace FamilyBudgetPlanning
 
             DateTime iterDate = startingDate;
             int iIterCounter = 0;
-            // The loop stops before the last day of the month, so a step that lands exactly on
-            // that day is not counted.
-            while (iterDate < lastDate)
+            // The loop runs through the last day of the month, so a step that lands on that day
+            // is counted too.
+            while (iterDate.Date <= lastDate)
             {
                 if ((iterDate.Month == month) && (iterDate.Year == year))
                 {
