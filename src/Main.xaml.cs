@@ -22,7 +22,7 @@ namespace FamilyBudgetPlanning
         protected override void OnClosing(System.ComponentModel.CancelEventArgs e)
         {
             base.OnClosing(e);
-            // Changes made in the grid are only written here, when the window closes.
+            // Changes made in the grid are written by the Save button, and here when the window closes.
             Save();
 
         }
@@ -383,6 +383,8 @@ namespace FamilyBudgetPlanning
                         companies = model.Supplier.ToList();
                         dgCompany.ItemsSource = companies;
                         cbCompany.ItemsSource = companies;
+                        budgetItems = model.BudgetItems.ToList();
+                        dgExpenses.ItemsSource = budgetItems;
                     }
                 }
             }
