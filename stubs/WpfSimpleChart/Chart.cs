@@ -3,6 +3,7 @@
 // plain bar, its caption beside it and its length by its value against the largest, with no axes, scales,
 // animation or legend.
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using System.Linq;
@@ -66,8 +67,9 @@ namespace De.LarsHildebrandt.WpfControls.WpfSimpleChart
             Grid grid = new Grid();
             grid.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Auto });
             grid.ColumnDefinitions.Add(new ColumnDefinition());
-            double largest = Rows == null ? 0 : Rows.Select(r => r.Value).DefaultIfEmpty(0).Max();
-            foreach (ChartRow row in Rows ?? Enumerable.Empty<ChartRow>())
+            IEnumerable<ChartRow> rows = Rows ?? Enumerable.Empty<ChartRow>();
+            double largest = rows.Select(r => r.Value).DefaultIfEmpty(0).Max();
+            foreach (ChartRow row in rows)
             {
                 grid.RowDefinitions.Add(new RowDefinition());
                 TextBlock caption = new TextBlock { Text = row.Caption, Margin = new Thickness(2), VerticalAlignment = VerticalAlignment.Center };
