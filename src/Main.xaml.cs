@@ -22,8 +22,10 @@ namespace FamilyBudgetPlanning
         protected override void OnClosing(System.ComponentModel.CancelEventArgs e)
         {
             base.OnClosing(e);
-            // Changes made in the grid are written by the Save button, and here when the window closes.
-            Save();
+            // Changes made in the grid are written by the Save button, and here when the window closes,
+            // unless the constructor could not load the data.
+            if (model != null)
+                Save();
 
         }
 
@@ -59,14 +61,16 @@ namespace FamilyBudgetPlanning
                  dgExpenses.ItemsSource = budgetItems;
                  cbCompany.ItemsSource = companies;
                  cbOccurance.ItemsSource = occurance;
-                // Index 0 throws if the list is empty, but the catch only shows the message and
-                // the window still opens.
+                // Index 0 selects nothing while the list is empty; it does not throw.
                 cbCompany.SelectedIndex = 0;
                 cbOccurance.SelectedIndex = 0;
             }
             catch (Exception ex)
             {
                 System.Windows.MessageBox.Show(ex.Message);
+                // Without its data the window can do nothing, so the program ends instead.
+                model = null;
+                Application.Current.Shutdown();
             }
 
             
