@@ -107,12 +107,12 @@ namespace FamilyBudgetPlanning
 
                 }
 
-                // The 52 is weeks per year, so this is a weekly average despite the variable name.
+                // The 52 is weeks per year, so this is a weekly average.
                 // Example: one monthly item of 100 gives 100 * 12 = 1200, and 1200 / 52 is about
                 // 23.08 per week.
-                double dValPerMonth = Convert.ToDouble(dDecimalValue) / 52;
+                double dValPerWeek = Convert.ToDouble(dDecimalValue) / 52;
 
-                return dValPerMonth;
+                return dValPerWeek;
 
             }
             catch (Exception ex)
@@ -303,8 +303,8 @@ namespace FamilyBudgetPlanning
         /// </summary>
         private int CheckOccurance(int year, int month, DateTime startDate, DateTime startingDate, int interval, bool weekly)
         {
-            DateTime firtsDate = DateTime.Parse(year + "/" + month + "/01");
-            DateTime lastDate = firtsDate.AddMonths(1).AddDays(-1);
+            DateTime firstDate = DateTime.Parse(year + "/" + month + "/01");
+            DateTime lastDate = firstDate.AddMonths(1).AddDays(-1);
 
             DateTime iterDate = startingDate;
             int iIterCounter = 0;
