@@ -89,7 +89,6 @@ namespace FamilyBudgetPlanning
                 // counted, because the filter uses <.
                 DateTime endOfYear = DateTime.Parse("01/01/" + (DateTime.Now.Year + 1));
                 List<BudgetItems> lstBudgetItems = m.BudgetItems.Include("Supplier").Include("Occurance").Where(b => b.StartDate < endOfYear).ToList();
-                List<BudgetItems> lstBudgetItemsToUpdate = new List<BudgetItems>();
                 decimal dDecimalValue = 0;
 
                 foreach (BudgetItems budgetItem in lstBudgetItems)
@@ -199,7 +198,6 @@ namespace FamilyBudgetPlanning
                 }
                 
 
-                DateTime firstDate = DateTime.Parse(year + "/" + month + "/01");
                 // Items are read through a new context, separate from the model field, so the
                 // Value scaling below changes only these copies and is never saved by Save().
                 List<BudgetItems> lstBudgetItems = m.BudgetItems.Include("Supplier").Include("Occurance").Where(b => b.StartDate < endDate).ToList();
